@@ -85,9 +85,10 @@ namespace DorlaRio
         public string TextBackGround { get; set; }
 
         /// <summary>
-        /// Holds the stream as given; nothing here opens, copies or closes it.
+        /// Holds the stream as given and is not written to the XML; nothing here opens, copies or
+        /// closes it.
         /// </summary>
-        [XmlElement("imgStream")]
+        [XmlIgnore]
         public Stream ImgStream { get; set; }
     }
 }

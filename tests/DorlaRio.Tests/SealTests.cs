@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Xunit;
@@ -24,6 +25,7 @@ namespace DorlaRio.Tests
                 LocationX = 12, LocationY = 34, ZIndex = 2, Type = "text", Content = "Linen blend", Visible = false,
                 Font = new SealFont { Color = "#333333", FontFamily = "Arial", FontSize = "14", FontBold = true },
                 Corp = new SealCorp { X = 5, Y = 6, Width = "100", Height = "50" },
+                ImgStream = new MemoryStream(new byte[] { 1, 2, 3 }),
             };
             var photo = new SealPhoto { Style = "D1234", PhotoSC = new photo { Lang = "SC", Areas = new List<SealArea> { Area("core", item) } } };
 
@@ -42,6 +44,7 @@ namespace DorlaRio.Tests
             Assert.Equal((12, 34, 2, "Linen blend", false), (got.LocationX, got.LocationY, got.ZIndex, got.Content, got.Visible));
             Assert.Equal(("#333333", "Arial", "14", true, false), (got.Font.Color, got.Font.FontFamily, got.Font.FontSize, got.Font.FontBold, got.Font.FontItalic));
             Assert.Equal((5, 6, "100", "50"), (got.Corp.X, got.Corp.Y, got.Corp.Width, got.Corp.Height));
+            Assert.Null(got.ImgStream);
         }
 
         [Fact]
