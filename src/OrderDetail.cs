@@ -11,7 +11,7 @@ namespace DorlaRio
         private decimal _originalPrice = 0;
         private decimal _newPrice = 0;
         private decimal _finialPrice = 0;
-        private decimal _amount = 0;
+        private decimal _subTotalAmount = 0;
         private string _salesType;
         private string _goodsType;
         private string _skuID;
@@ -19,12 +19,12 @@ namespace DorlaRio
         /// Kept apart from SkuID; both are plain strings and nothing here ties one to the other.
         /// </summary>
         private string _trueSkunID;
-        private decimal _point = 0;
+        private decimal _unitPoint = 0;
         /// <summary>
         /// Subtotal points are stored, not computed from UnitPoint and Qty, so a caller changing
         /// either must also set this.
         /// </summary>
-        private decimal _points = 0;
+        private decimal _subTotalPoint = 0;
         /// <summary>
         /// Decimal, unlike the int Qty, so piece counts may be fractional.
         /// </summary>
@@ -84,10 +84,9 @@ namespace DorlaRio
         /// </summary>
         public decimal SubTotalAmount
         {
-            // Backed by the field _amount, not a field named after the property; the subtotal is
-            // stored, never derived from price times quantity here.
-            get { return _amount; }
-            set { _amount = value; }
+            // The subtotal is stored, never derived from price times quantity here.
+            get { return _subTotalAmount; }
+            set { _subTotalAmount = value; }
         }
 
         /// <summary>
@@ -136,8 +135,8 @@ namespace DorlaRio
         /// </summary>
         public decimal UnitPoint
         {
-            get { return _point; }
-            set { _point = value; }
+            get { return _unitPoint; }
+            set { _unitPoint = value; }
         }
 
         /// <summary>
@@ -145,8 +144,8 @@ namespace DorlaRio
         /// </summary>
         public decimal SubTotalPoint
         {
-            get { return _points; }
-            set { _points = value; }
+            get { return _subTotalPoint; }
+            set { _subTotalPoint = value; }
         }
 
         /// <summary>

@@ -102,12 +102,12 @@ namespace DorlaRio
         /// <summary>
         /// 订单单笔明细
         /// </summary>
-        private OrderDetail[] _orderDetials;
+        private OrderDetail[] _orderDetails;
 
         /// <summary>
         /// 原始单笔明细
         /// </summary>
-        private OrderDetail[] _orderOriginalDetials;
+        private OrderDetail[] _originalOrderDetails;
 
         /// <summary>
         /// 会员Guid *
@@ -456,10 +456,8 @@ namespace DorlaRio
         /// </summary>
         public OrderDetail[] OrderDetails
         {
-            // Backed by _orderDetials; the element name in XML comes from the property
-            // OrderDetails, so the misspelt field can be renamed freely.
-            get { return this._orderDetials; }
-            set { this._orderDetials = value; }
+            get { return this._orderDetails; }
+            set { this._orderDetails = value; }
         }
 
         /// <summary>
@@ -469,8 +467,8 @@ namespace DorlaRio
         {
             // Separate array from OrderDetails, so editing the current lines leaves these
             // untouched unless the caller shares the same instances.
-            get { return this._orderOriginalDetials; }
-            set { this._orderOriginalDetials = value; }
+            get { return this._originalOrderDetails; }
+            set { this._originalOrderDetails = value; }
         }
 
         /// <summary>
