@@ -34,7 +34,7 @@ namespace DorlaRio
         /// Starts true, so a newly built image counts as still processing until a caller clears the
         /// flag.
         /// </summary>
-        private bool _isPorcessing=true;
+        private bool _isProcessing=true;
 
         /// <summary>
         /// Null until assigned; callers must check for null before walking the array.
@@ -97,14 +97,10 @@ namespace DorlaRio
             set { _checked = value; }
         }
 
-        /// <summary>
-        /// The property name differs from the misspelled field behind it; any code that reaches the
-        /// field by name must use the field's spelling.
-        /// </summary>
         public bool IsProcessing
         {
-            get { return _isPorcessing; }
-            set { _isPorcessing = value; }
+            get { return _isProcessing; }
+            set { _isProcessing = value; }
         }
 
         public Resources[] ResourceList

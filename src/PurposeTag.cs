@@ -32,11 +32,11 @@ namespace DorlaRio
         /// <summary>
         /// Raw int. No allowed values are enforced here.
         /// </summary>
-        private int _tagIgonore;
+        private int _tagIgnore;
         public int TagIGnore
         {
-            get { return _tagIgonore; }
-            set { _tagIgonore = value; }
+            get { return _tagIgnore; }
+            set { _tagIgnore = value; }
         }
 
         /// <summary>

@@ -11,17 +11,14 @@ namespace DorlaRio
         }
 
         private string _skun;
-        private string _size;
+        private string _sizeID;
         private string _sizekey;
         private string _sizeName;
         private SizeSpecific[] _specifics;
-        /// <summary>
-        /// The public name SizeID is backed by the field _size.
-        /// </summary>
         public string SizeID
         {
-            get { return _size; }
-            set { _size = value; }
+            get { return _sizeID; }
+            set { _sizeID = value; }
         }
 
         public string SizeName

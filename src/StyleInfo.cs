@@ -67,7 +67,7 @@ namespace DorlaRio
         /// comparisons.
         /// </summary>
         private string _locationDate = "1980-01-01";
-        private bool _chkProuductImg = false;
+        private bool _chkProductImg = false;
         private string _productImageDate;
         private bool _chkModelPhoto = false;
         private string _modelPhotoDate;
@@ -282,8 +282,8 @@ namespace DorlaRio
         }
         public bool ChkProductImg
         {
-            get { return _chkProuductImg; }
-            set { _chkProuductImg = value; }
+            get { return _chkProductImg; }
+            set { _chkProductImg = value; }
         }
 
         public string ProductImageDate
